@@ -10,7 +10,7 @@ namespace JalveLix.Tests
         {
             MarkObj m = new MarkObj();
             Assert.Equal(new object[] { 0, 0, "MARK", 100, "宋体", 0, 0, 255, 100, 100 },
-                new object[] { m.IsAdd, m.IsAddTime, m.MarkContent, m.MarkSize, m.MarkFont, m.MarkFontType, m.MarkColor, m.MarkTrans, m.MarkXoffset, m.MarkYoffset });
+                Settings(m));
         }
 
         [Fact]
@@ -22,7 +22,12 @@ namespace JalveLix.Tests
                 MarkFontType = 4, MarkColor = 5, MarkTrans = 6, MarkXoffset = 7, MarkYoffset = 8
             };
             Assert.Equal(new object[] { 1, 2, "Draft", 3, "Arial", 4, 5, 6, 7, 8 },
-                new object[] { m.IsAdd, m.IsAddTime, m.MarkContent, m.MarkSize, m.MarkFont, m.MarkFontType, m.MarkColor, m.MarkTrans, m.MarkXoffset, m.MarkYoffset });
+                Settings(m));
+        }
+
+        private static object[] Settings(MarkObj m)
+        {
+            return new object[] { m.IsAdd, m.IsAddTime, m.MarkContent, m.MarkSize, m.MarkFont, m.MarkFontType, m.MarkColor, m.MarkTrans, m.MarkXoffset, m.MarkYoffset };
         }
     }
 }
